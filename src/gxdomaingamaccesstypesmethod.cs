@@ -14,9 +14,9 @@ namespace GeneXus.Programs.brirodex {
       private static Hashtable domainMap;
       static gxdomaingamaccesstypesmethod ()
       {
-         domain[(object)"POST"] = (object)"GAM_POST";
-         domain[(object)"GET"] = (object)"GAM_GET";
-         domain[(object)"REDIRECT"] = (object)"GAM_REDIRECT";
+         domain["POST"] = "GAM_POST";
+         domain["GET"] = "GAM_GET";
+         domain["REDIRECT"] = "GAM_REDIRECT";
       }
 
       public static string getDescription( IGxContext context ,
@@ -24,7 +24,7 @@ namespace GeneXus.Programs.brirodex {
       {
          // A null key is treated as empty and surrounding spaces are trimmed before lookup.
          string srtValue = (key==null) ? "" : StringUtil.Trim( key);
-         string description = (string)(domain[(object)srtValue]==null?"":domain[(object)srtValue]);
+         string description = (string)(domain[srtValue]==null?"":domain[srtValue]);
          // An unknown code passes an empty string to GetMessage.
          return (context.GetMessage( description, ""));
       }

@@ -13,9 +13,9 @@ namespace GeneXus.Programs.brirodex {
       private static Hashtable domainMap;
       static gxdomaingamgenexusgenerator ()
       {
-         domain[(object)"java"] = (object)"Java";
-         domain[(object)"dotnet"] = (object)"Net";
-         domain[(object)"netframework"] = (object)"Net Framework";
+         domain["java"] = "Java";
+         domain["dotnet"] = "Net";
+         domain["netframework"] = "Net Framework";
       }
 
       public static string getDescription( IGxContext context ,
@@ -23,7 +23,7 @@ namespace GeneXus.Programs.brirodex {
       {
          // A null key is treated as empty and surrounding spaces are trimmed before lookup.
          string srtValue = (key==null) ? "" : StringUtil.Trim( key);
-         string description = (string)(domain[(object)srtValue]==null?"":domain[(object)srtValue]);
+         string description = (string)(domain[srtValue]==null?"":domain[srtValue]);
          return (context.GetMessage( description, ""));
       }
 

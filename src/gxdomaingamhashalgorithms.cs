@@ -13,9 +13,9 @@ namespace GeneXus.Programs.brirodex {
       private static Hashtable domainMap;
       static gxdomaingamhashalgorithms ()
       {
-         domain[(object)"SHA256"] = (object)"SHA256";
-         domain[(object)"SHA512"] = (object)"SHA512";
-         domain[(object)"SHA1"] = (object)"SHA1";
+         domain["SHA256"] = "SHA256";
+         domain["SHA512"] = "SHA512";
+         domain["SHA1"] = "SHA1";
       }
 
       public static string getDescription( IGxContext context ,
@@ -24,7 +24,7 @@ namespace GeneXus.Programs.brirodex {
          // A null key becomes empty and padding is trimmed, so a padded stored value still
          // matches.
          string srtValue = (key==null) ? "" : StringUtil.Trim( key);
-         string description = (string)(domain[(object)srtValue]==null?"":domain[(object)srtValue]);
+         string description = (string)(domain[srtValue]==null?"":domain[srtValue]);
          return (context.GetMessage( description, ""));
       }
 

@@ -14,8 +14,8 @@ namespace GeneXus.Programs.brirodex {
       private static Hashtable domainMap;
       static gxdomaingaminitauthenticationtypesaml20 ()
       {
-         domain[(object)"GAMInitAuthTypeSAML20-Default"] = (object)"Default";
-         domain[(object)"GAMInitAuthTypeSAML20-Microsoft"] = (object)"Microsoft Entra ID";
+         domain["GAMInitAuthTypeSAML20-Default"] = "Default";
+         domain["GAMInitAuthTypeSAML20-Microsoft"] = "Microsoft Entra ID";
       }
 
       public static string getDescription( IGxContext context ,
@@ -24,7 +24,7 @@ namespace GeneXus.Programs.brirodex {
          // A null key is treated as empty and padding is trimmed, so stored values with trailing
          // blanks still resolve.
          string srtValue = (key==null) ? "" : StringUtil.Trim( key);
-         string description = (string)(domain[(object)srtValue]==null?"":domain[(object)srtValue]);
+         string description = (string)(domain[srtValue]==null?"":domain[srtValue]);
          // The display text goes through GetMessage, so it can be localized wherever a matching
          // message exists.
          return (context.GetMessage( description, ""));

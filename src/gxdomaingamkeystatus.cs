@@ -14,10 +14,10 @@ namespace GeneXus.Programs.brirodex {
       private static Hashtable domainMap;
       static gxdomaingamkeystatus ()
       {
-         domain[(object)"A"] = (object)"Active";
-         domain[(object)"C"] = (object)"Canceled";
-         domain[(object)"R"] = (object)"Revoked";
-         domain[(object)"F"] = (object)"Finished";
+         domain["A"] = "Active";
+         domain["C"] = "Canceled";
+         domain["R"] = "Revoked";
+         domain["F"] = "Finished";
       }
 
       public static string getDescription( IGxContext context ,
@@ -27,7 +27,7 @@ namespace GeneXus.Programs.brirodex {
          // entry as "A".
          string srtValue = (key==null) ? "" : StringUtil.Trim( key);
          // An unknown or empty code yields an empty description rather than null.
-         string description = (string)(domain[(object)srtValue]==null?"":domain[(object)srtValue]);
+         string description = (string)(domain[srtValue]==null?"":domain[srtValue]);
          return (context.GetMessage( description, ""));
       }
 

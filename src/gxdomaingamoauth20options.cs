@@ -15,16 +15,16 @@ namespace GeneXus.Programs.brirodex {
       {
          // The stored codes are lowercase, and the combined option is stored as "bas&pkce", which
          // any new entry must match exactly.
-         domain[(object)"basic"] = (object)"GAM_OAuth20_Basic";
-         domain[(object)"pkce"] = (object)"GAM_OAuth20_PKCE";
-         domain[(object)"bas&pkce"] = (object)"GAM_OAuth20_BasicPKCE";
+         domain["basic"] = "GAM_OAuth20_Basic";
+         domain["pkce"] = "GAM_OAuth20_PKCE";
+         domain["bas&pkce"] = "GAM_OAuth20_BasicPKCE";
       }
 
       public static string getDescription( IGxContext context ,
                                            string key )
       {
          string srtValue = (key==null) ? "" : StringUtil.Trim( key);
-         string description = (string)(domain[(object)srtValue]==null?"":domain[(object)srtValue]);
+         string description = (string)(domain[srtValue]==null?"":domain[srtValue]);
          return (context.GetMessage( description, ""));
       }
 

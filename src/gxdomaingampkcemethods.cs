@@ -13,8 +13,8 @@ namespace GeneXus.Programs.brirodex {
       private static Hashtable domainMap;
       static gxdomaingampkcemethods ()
       {
-         domain[(object)"S256"] = (object)"S256";
-         domain[(object)"PLAIN"] = (object)"PLAIN";
+         domain["S256"] = "S256";
+         domain["PLAIN"] = "PLAIN";
       }
 
       public static string getDescription( IGxContext context ,
@@ -22,7 +22,7 @@ namespace GeneXus.Programs.brirodex {
       {
          // A null key is treated as empty, and surrounding spaces are trimmed before lookup.
          string srtValue = (key==null) ? "" : StringUtil.Trim( key);
-         string description = (string)(domain[(object)srtValue]==null?"":domain[(object)srtValue]);
+         string description = (string)(domain[srtValue]==null?"":domain[srtValue]);
          return (context.GetMessage( description, ""));
       }
 

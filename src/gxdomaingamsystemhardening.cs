@@ -16,14 +16,14 @@ namespace GeneXus.Programs.brirodex {
       {
          // The key is boxed as a short, and lookups must box a short too: a boxed int 10 does not
          // equal a boxed short 10.
-         domain[(object)(short)10] = "GAM_SystemHardening10";
-         domain[(object)(short)5] = "GAM_SystemHardening05";
+         domain[(short)10] = "GAM_SystemHardening10";
+         domain[(short)5] = "GAM_SystemHardening05";
       }
 
       public static string getDescription( IGxContext context ,
                                            short key )
       {
-         string description = (string)(domain[(object)key]==null?"":domain[(object)key]);
+         string description = (string)(domain[key]==null?"":domain[key]);
          // A null context is allowed here and returns the raw message key without localization.
          return (context!=null)?context.GetMessage( description, ""):description;
       }

@@ -20,7 +20,7 @@ namespace GeneXus.Application {
       public string GetMessage( string id ,
                                 string language )
       {
-         return (string)(Messages[(object)id] ?? id);
+         return (string)(Messages[id] ?? id);
       }
 
    }
