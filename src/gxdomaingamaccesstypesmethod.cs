@@ -23,8 +23,8 @@ namespace GeneXus.Programs.brirodex {
                                            string key )
       {
          // A null key is treated as empty and surrounding spaces are trimmed before lookup.
-         string srtValue = (key==null) ? "" : StringUtil.Trim( key);
-         string description = (string)(domain[srtValue]==null?"":domain[srtValue]);
+         string trimmedKey = (key==null) ? "" : StringUtil.Trim( key);
+         string description = (string)(domain[trimmedKey]==null?"":domain[trimmedKey]);
          // An unknown code passes an empty string to GetMessage.
          return (context.GetMessage( description, ""));
       }

@@ -23,8 +23,8 @@ namespace GeneXus.Programs.brirodex {
       {
          // A null key becomes empty and padding is trimmed, so a padded stored value still
          // matches.
-         string srtValue = (key==null) ? "" : StringUtil.Trim( key);
-         string description = (string)(domain[srtValue]==null?"":domain[srtValue]);
+         string trimmedKey = (key==null) ? "" : StringUtil.Trim( key);
+         string description = (string)(domain[trimmedKey]==null?"":domain[trimmedKey]);
          return (context.GetMessage( description, ""));
       }
 

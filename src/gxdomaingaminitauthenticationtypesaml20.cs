@@ -23,8 +23,8 @@ namespace GeneXus.Programs.brirodex {
       {
          // A null key is treated as empty and padding is trimmed, so stored values with trailing
          // blanks still resolve.
-         string srtValue = (key==null) ? "" : StringUtil.Trim( key);
-         string description = (string)(domain[srtValue]==null?"":domain[srtValue]);
+         string trimmedKey = (key==null) ? "" : StringUtil.Trim( key);
+         string description = (string)(domain[trimmedKey]==null?"":domain[trimmedKey]);
          // The display text goes through GetMessage, so it can be localized wherever a matching
          // message exists.
          return (context.GetMessage( description, ""));

@@ -25,9 +25,9 @@ namespace GeneXus.Programs.brirodex {
       {
          // A null key is treated as empty, and padding is trimmed so that "A " finds the same
          // entry as "A".
-         string srtValue = (key==null) ? "" : StringUtil.Trim( key);
+         string trimmedKey = (key==null) ? "" : StringUtil.Trim( key);
          // An unknown or empty code yields an empty description rather than null.
-         string description = (string)(domain[srtValue]==null?"":domain[srtValue]);
+         string description = (string)(domain[trimmedKey]==null?"":domain[trimmedKey]);
          return (context.GetMessage( description, ""));
       }
 

@@ -23,8 +23,8 @@ namespace GeneXus.Programs.brirodex {
       public static string getDescription( IGxContext context ,
                                            string key )
       {
-         string srtValue = (key==null) ? "" : StringUtil.Trim( key);
-         string description = (string)(domain[srtValue]==null?"":domain[srtValue]);
+         string trimmedKey = (key==null) ? "" : StringUtil.Trim( key);
+         string description = (string)(domain[trimmedKey]==null?"":domain[trimmedKey]);
          return (context.GetMessage( description, ""));
       }
 
